@@ -102,7 +102,7 @@ namespace EEPerfectLoader_3._0
                     case Secret:
                         if (LatestSecrets.Count >= Secrets.Count()/2)
                         {
-                            LatestSecrets.Remove(LatestSecrets.Last());
+                            LatestSecrets.Remove(LatestSecrets.First());
                         }
 
                         var secret = Secrets[_random.Next(Secrets.Count())];
@@ -489,6 +489,8 @@ namespace EEPerfectLoader_3._0
             Settings.Default.LoadWithFlashVars = alwaysLoadWithFlashVarsToolStripMenuItem.Checked;
             Settings.Default.CloseConfirmation = closeConfirmationToolStripMenuItem.Checked;
             Settings.Default.TrayIcon = showIconTrayToolStripMenuItem.Checked;
+            Settings.Default.CheckForUpdates = checkForUpdatesToolStripMenuItem.Checked;
+            Settings.Default.DisableErrorWhenFailedChecking = disableErrorWhenFailedCheckingToolStripMenuItem.Checked;
             Settings.Default.Save();
             MessageBoxManager.Unregister();
             Environment.Exit(0);
@@ -574,9 +576,9 @@ namespace EEPerfectLoader_3._0
         private void removeAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             foreach (var page in tabControl1.TabPages
-                .Cast<TabPage>().Where(p => p.TabIndex != 0))
+                .Cast<TabPage>().Where(p => p.TabIndex != 0).ToList())
             {
-                page.Select();
+                tabControl1.SelectTab(page);
                 removeClientToolStripMenuItem.PerformClick();
             }
         }
