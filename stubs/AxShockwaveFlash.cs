@@ -52,7 +52,8 @@ namespace AxShockwaveFlashObjects
             var text = "Flash Player stand-in" + (_playing ? " (playing)" : "") + "\nMovie: " + Movie +
                        "\nFlashVars: " + FlashVars + (Enabled ? "" : "\nInput disabled");
             TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, ForeColor,
-                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak |
+                TextFormatFlags.NoPrefix);
         }
     }
 }
