@@ -24,6 +24,8 @@ namespace EEPerfectLoader_3._0
 
         private string SelectedSaveFile => Path.Combine(_saveFiles, lstSaveFiles.SelectedItem + ".zip");
 
+        private string NamedSaveFile => Path.Combine(_saveFiles, txtName.Text.Trim() + ".zip");
+
         private void RefreshSaveFiles()
         {
             Directory.CreateDirectory(_saveFiles);
@@ -63,9 +65,8 @@ namespace EEPerfectLoader_3._0
                 MessageBox.Show("There is no login session to save.", Text);
                 return;
             }
-            var saveFile = Path.Combine(_saveFiles, txtName.Text.Trim() + ".zip");
-            File.Delete(saveFile);
-            ZipFile.CreateFromDirectory(_sharedObjects, saveFile);
+            File.Delete(NamedSaveFile);
+            ZipFile.CreateFromDirectory(_sharedObjects, NamedSaveFile);
             RefreshSaveFiles();
         }
 
@@ -89,7 +90,7 @@ namespace EEPerfectLoader_3._0
             {
                 return;
             }
-            File.Move(SelectedSaveFile, Path.Combine(_saveFiles, txtName.Text.Trim() + ".zip"));
+            File.Move(SelectedSaveFile, NamedSaveFile);
             RefreshSaveFiles();
         }
 
