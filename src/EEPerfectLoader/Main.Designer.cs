@@ -54,8 +54,8 @@ namespace EEPerfectLoader_3._0
             this.trackBar1 = new System.Windows.Forms.TrackBar();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeTabToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.disableTabInputToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.joinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripTxtWorldId = new System.Windows.Forms.ToolStripTextBox();
             this.updaterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -234,7 +234,7 @@ namespace EEPerfectLoader_3._0
             this.notifyIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon.Icon")));
             this.notifyIcon.Text = "EEPerfect Loader 3.3";
             this.notifyIcon.Visible = true;
-            this.notifyIcon.MouseDown += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDown);
+            this.notifyIcon.MouseDown += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseDown);
             // 
             // contextMenuStrip1
             // 
@@ -272,25 +272,25 @@ namespace EEPerfectLoader_3._0
             // contextMenuStrip2
             // 
             this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2,
+            this.removeTabToolStripMenuItem,
+            this.disableTabInputToolStripMenuItem,
             this.joinToolStripMenuItem});
             this.contextMenuStrip2.Name = "contextMenuStrip1";
             this.contextMenuStrip2.Size = new System.Drawing.Size(144, 70);
             // 
-            // toolStripMenuItem1
+            // removeTabToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
-            this.toolStripMenuItem1.Text = "Remove";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.removeClientToolStripMenuItem_Click);
+            this.removeTabToolStripMenuItem.Name = "removeTabToolStripMenuItem";
+            this.removeTabToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.removeTabToolStripMenuItem.Text = "Remove";
+            this.removeTabToolStripMenuItem.Click += new System.EventHandler(this.removeClientToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // disableTabInputToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(143, 22);
-            this.toolStripMenuItem2.Text = "Disable Input";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.disableInputToolStripMenuItem_Click);
+            this.disableTabInputToolStripMenuItem.Name = "disableTabInputToolStripMenuItem";
+            this.disableTabInputToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.disableTabInputToolStripMenuItem.Text = "Disable Input";
+            this.disableTabInputToolStripMenuItem.Click += new System.EventHandler(this.disableInputToolStripMenuItem_Click);
             // 
             // joinToolStripMenuItem
             // 
@@ -381,8 +381,8 @@ namespace EEPerfectLoader_3._0
         private System.Windows.Forms.TrackBar trackBar1;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem removeTabToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem disableTabInputToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeAllToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem alwaysLoadWithFlashVarsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;

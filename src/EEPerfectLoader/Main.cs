@@ -171,9 +171,9 @@ namespace EEPerfectLoader_3._0
             uint currentGameVolume;
             waveOutGetVolume(IntPtr.Zero, out currentGameVolume);
             // Calculate the volume that's being set
-            var fruitVolume = (ushort) (currentGameVolume & 0x0000ffff);
+            var calculatedVolume = (ushort) (currentGameVolume & 0x0000ffff);
             // Scale the 0-FFFF range to the trackbar range (which we're assuming to be 0-10)
-            trackBar1.Value = fruitVolume/6553;
+            trackBar1.Value = calculatedVolume/6553;
 
             notifyIcon.ContextMenuStrip = contextMenuStrip1;
             tabControl1.MouseDown += (sender, e) =>
@@ -216,14 +216,14 @@ namespace EEPerfectLoader_3._0
                 }
                 else if (e.Button == MouseButtons.Right)
                 {
-                    toolStripMenuItem2.Text = (GetCurrentFlash()?.Tag.ToString() == "di" ? "Enable" : "Disable") +
-                                              " Input";
+                    disableTabInputToolStripMenuItem.Text = (GetCurrentFlash()?.Tag.ToString() == "di" ? "Enable" : "Disable") +
+                                                            " Input";
                     contextMenuStrip2.Show(Cursor.Position);
                 }
             };
             tabControl1.Selected += (sender, args) =>
             {
-                var tab = (TabControl) sender;
+                var tabControl = (TabControl) sender;
 
                 var currentFlash = GetCurrentFlash();
                 if (currentFlash == null)
@@ -231,7 +231,7 @@ namespace EEPerfectLoader_3._0
                     return;
                 }
 
-                _overviewImages.TryAdd(tab.SelectedTab.Handle, ScreenshotWindow.PrintWindow(tab.SelectedTab.Handle));
+                _overviewImages.TryAdd(tabControl.SelectedTab.Handle, ScreenshotWindow.PrintWindow(tabControl.SelectedTab.Handle));
             };
 
             if (checkForUpdatesToolStripMenuItem.Checked)
@@ -509,9 +509,9 @@ namespace EEPerfectLoader_3._0
 
         private void switchToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (var settings = new Accounts())
+            using (var accounts = new Accounts())
             {
-                if (settings.ShowDialog() == DialogResult.Ignore)
+                if (accounts.ShowDialog() == DialogResult.Ignore)
                 {
                     AddTab();
                 }
@@ -544,7 +544,7 @@ namespace EEPerfectLoader_3._0
             }
         }
 
-        private void notifyIcon1_MouseDown(object sender, MouseEventArgs e)
+        private void notifyIcon_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
             _hidden = false;

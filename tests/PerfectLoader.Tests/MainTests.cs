@@ -112,10 +112,10 @@ namespace PerfectLoader.Tests
                 Item(main, "clientStripMenu").PerformClick();
                 Assert.Equal("Enable Input", menu.Text);
                 Ui.ClickTab(main.tabControl1, 1, MouseButtons.Right);
-                Assert.Equal("Enable Input", Item(main, "toolStripMenuItem2").Text);
+                Assert.Equal("Enable Input", Item(main, "disableTabInputToolStripMenuItem").Text);
                 Ui.Get<ContextMenuStrip>(main, "contextMenuStrip2").Close();
 
-                Item(main, "toolStripMenuItem2").PerformClick();
+                Item(main, "disableTabInputToolStripMenuItem").PerformClick();
                 Assert.True(flash.Enabled);
                 Item(main, "clientStripMenu").PerformClick();
                 Assert.Equal("Disable Input", menu.Text);
