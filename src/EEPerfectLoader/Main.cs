@@ -91,8 +91,7 @@ namespace EEPerfectLoader_3._0
         {
             if (msg.Msg == WmSyscommand)
             {
-                var value = msg.WParam;
-                var id = value.ToInt32();
+                var id = msg.WParam.ToInt32();
                 switch (id)
                 {
                     case Love:
@@ -198,9 +197,7 @@ namespace EEPerfectLoader_3._0
                 else if (e.Button == MouseButtons.Left)
                 {
                     // Refresh
-                    var page = (TabControl) sender;
-
-                    if (page.SelectedIndex == 0)
+                    if (tabControl.SelectedIndex == 0)
                     {
                         AddTab();
                         return;
@@ -212,7 +209,7 @@ namespace EEPerfectLoader_3._0
                         return;
 
                     flash.Select();
-                    new Thread(() => UpdateOverView(page.SelectedTab)).Start();
+                    new Thread(() => UpdateOverView(tabControl.SelectedTab)).Start();
                 }
                 else if (e.Button == MouseButtons.Right)
                 {
@@ -416,20 +413,20 @@ namespace EEPerfectLoader_3._0
                 {
                     try
                     {
-                        foreach (var page in tabControl1.TabPages.Cast<object>()
-                            .Where(page => picture.Tag.ToString() == ((TabPage) page).Handle.ToString()))
-                            tabControl1.SelectTab((TabPage) page);
+                        foreach (var page in tabControl1.TabPages.Cast<TabPage>()
+                            .Where(page => picture.Tag.ToString() == page.Handle.ToString()))
+                            tabControl1.SelectTab(page);
                     }
                     catch
                     {
                         // ignore
                     }
                 };
-                foreach (var label in tabControl1.TabPages.Cast<object>()
-                    .Where(page => picture.Tag.ToString() == ((TabPage) page).Handle.ToString())
+                foreach (var label in tabControl1.TabPages.Cast<TabPage>()
+                    .Where(page => picture.Tag.ToString() == page.Handle.ToString())
                     .Select(page => new Label
                     {
-                        Text = ((TabPage) page).Text,
+                        Text = page.Text,
                         FlatStyle = FlatStyle.Popup,
                         Font = new Font(Font, FontStyle.Bold)
                     }))
