@@ -275,7 +275,7 @@ namespace EEPerfectLoader_3._0
             this.removeTabToolStripMenuItem,
             this.disableTabInputToolStripMenuItem,
             this.joinToolStripMenuItem});
-            this.contextMenuStrip2.Name = "contextMenuStrip1";
+            this.contextMenuStrip2.Name = "contextMenuStrip2";
             this.contextMenuStrip2.Size = new System.Drawing.Size(144, 70);
             // 
             // removeTabToolStripMenuItem
